@@ -1,0 +1,5 @@
+using System.Web;
+
+namespace dorrinia.lib.paycenter
+{
+}
