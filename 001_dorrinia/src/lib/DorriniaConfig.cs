@@ -18,7 +18,11 @@ namespace dorrinia.lib
         public const string KEY = "YOUR_MERCHANT_KEY";        // 商户密钥，对接商户时需要配置此值
 
         //transaction下单
-        public const string ORDER_URL = "https://203.0.113.10:443/paycenter/gateways.do";     //transaction下单URL
+        public static string ORDER_URL { get { return Gateway("https://203.0.113.10:443/paycenter/gateways.do"); } }     //transaction下单URL
+
+        //钱包账户注册(UmpsTradeService)与代收付(Dsf)的web service地址
+        public static string UMPS_URL { get { return Gateway("https://203.0.113.10:443/webservice/services/UmpsTradeService"); } }
+        public static string DSF_URL { get { return Gateway("https://203.0.113.10:443/dsf/services/DorriniaDsfService"); } }
         
         //开户/增加账户信息
         public const string PFX_PATH = "E:\\NetWorkSpace\\dorrinia\\dorrinia\\cert\\ralsatia.pfx";         //商户MPI私钥
@@ -28,11 +32,20 @@ namespace dorrinia.lib
 
         //customs
         public const string MERCHANT_CODE = "YOUR_MERCHANT_CODE";
-        public const string CUSTOMS_URL = "https://203.0.113.10:443/customs/front"; //报关地址
+        public static string CUSTOMS_URL { get { return Gateway("https://203.0.113.10:443/customs/front"); } } //报关地址
 
         //curl代理设置
         public const string IP = "8.8.8.8";
         public const int REPORT_LEVENL = 1;           //测速上报等级，0.关闭上报; 1.仅错误时上报; 2.全量上报
         public const int LOG_LEVENL = 3;              //日志等级，0.不输出日志；1.只输出错误信息; 2.输出错误和正常信息; 3.输出所有信息
+
+        //环境变量DORRINIA_GATEWAY(如http://127.0.0.1:8640)替换URL的scheme、host和port；未设置时用原地址
+        private static string Gateway(string url)
+        {
+            string gateway = System.Environment.GetEnvironmentVariable("DORRINIA_GATEWAY");
+            if (string.IsNullOrEmpty(gateway))
+                return url;
+            return new System.Uri(new System.Uri(gateway), new System.Uri(url).PathAndQuery).ToString();
+        }
     }
 }

@@ -11,6 +11,11 @@ namespace dorrinia.lib
 {
     internal class Tool
     {
+        //GBK编码(SHA256EncryptByGBK)需先注册编码提供程序
+        static Tool()
+        {
+            Encoding.RegisterProvider(CodePagesEncodingProvider.Instance);
+        }
 
         //DictionaryToXmlBody：将参数作为xml发送
         public static string dictionaryToXmlBody(string root, SortedDictionary<string, object> values)
