@@ -1,5 +1,4 @@
-using System;
-using System.Collections.Generic;
+using dorrinia.lib.paycenter;
 using System.Xml;
 
 namespace dorrinia.lib
@@ -7,42 +6,38 @@ namespace dorrinia.lib
     //代收付数据：head与body两部分
     public class DsfData
     {
-        private SortedDictionary<string, Object> m_header = new SortedDictionary<string, Object>();
-        private SortedDictionary<string, Object> m_body = new SortedDictionary<string, Object>();
+        private Order m_header = new Order();
+        private Order m_body = new Order();
 
         public void SetHeaderValue(string key, object value)
         {
-            m_header[key] = value;
+            m_header.SetValue(key, value);
         }
 
         public void SetBodyValue(string key, object value)
         {
-            m_body[key] = value;
+            m_body.SetValue(key, value);
         }
 
         public object GetHeaderValue(string key)
         {
-            object o = null;
-            m_header.TryGetValue(key, out o);
-            return o;
+            return m_header.GetValue(key);
         }
 
         public object GetBodyValue(string key)
         {
-            object o = null;
-            m_body.TryGetValue(key, out o);
-            return o;
+            return m_body.GetValue(key);
         }
 
         //签名：body的xml加DSF_TERMINAL_PWD后MD5，放在head中
         public string MakeSign()
         {
-            return Tool.ToMD5Str(Tool.dictionaryToXmlBody("body", m_body) + DorriniaConfig.DSF_TERMINAL_PWD);
+            return Tool.ToMD5Str(Tool.dictionaryToXmlBody("body", m_body.GetValues()) + DorriniaConfig.DSF_TERMINAL_PWD);
         }
 
         public string ToXml()
         {
-            return "<?xml version=\"1.0\" encoding=\"utf-8\"?><root>" + Tool.dictionaryToXmlBody("head", m_header) + Tool.dictionaryToXmlBody("body", m_body) + "</root>";
+            return "<?xml version=\"1.0\" encoding=\"utf-8\"?><root>" + Tool.dictionaryToXmlBody("head", m_header.GetValues()) + Tool.dictionaryToXmlBody("body", m_body.GetValues()) + "</root>";
         }
 
         //将应答xml的head、body读入(嵌套的列表保留其内部xml)，并验证签名
@@ -58,11 +53,11 @@ namespace dorrinia.lib
             xmlDoc.LoadXml(xml);
             foreach (XmlNode xn in xmlDoc.DocumentElement["head"].ChildNodes)
             {
-                m_header[xn.Name] = xn.InnerXml;
+                m_header.SetValue(xn.Name, xn.InnerXml);
             }
             foreach (XmlNode xn in xmlDoc.DocumentElement["body"].ChildNodes)
             {
-                m_body[xn.Name] = xn.InnerXml;
+                m_body.SetValue(xn.Name, xn.InnerXml);
             }
             CheckSign();
         }

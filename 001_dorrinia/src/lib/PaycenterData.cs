@@ -1,3 +1,4 @@
+using dorrinia.lib.paycenter;
 using System;
 using System.Collections.Generic;
 using System.Xml;
@@ -6,27 +7,25 @@ namespace dorrinia.lib
 {
     public class PaycenterData
     {
-        private SortedDictionary<string, Object> m_values = new SortedDictionary<string, Object>();
+        private Order m_values = new Order();
 
         //设置某个字段的值
         public void SetValue(string key, object value)
         {
-            m_values[key] = value;
+            m_values.SetValue(key, value);
         }
 
         //根据字段名获取某个字段的值
         public object GetValue(string key)
         {
-            object o = null;
-            m_values.TryGetValue(key, out o);
-            return o;
+            return m_values.GetValue(key);
         }
 
         //签名：除sign外所有字段的值按字段名顺序拼接，加MD5_KEY后MD5
         public virtual string MakeSign()
         {
             string str = "";
-            foreach (KeyValuePair<string, object> pair in m_values)
+            foreach (KeyValuePair<string, object> pair in m_values.GetValues())
             {
                 if (pair.Key != "sign")
                     str += pair.Value;
@@ -47,10 +46,10 @@ namespace dorrinia.lib
             xmlDoc.LoadXml(xml);
             foreach (XmlNode xn in xmlDoc.DocumentElement.ChildNodes)
             {
-                m_values[xn.Name] = xn.InnerXml;
+                m_values.SetValue(xn.Name, xn.InnerXml);
             }
             CheckSign();
-            return m_values;
+            return m_values.GetValues();
         }
 
         public bool CheckSign()
@@ -71,7 +70,7 @@ namespace dorrinia.lib
 
         public SortedDictionary<string, Object> GetValues()
         {
-            return m_values;
+            return m_values.GetValues();
         }
     }
 }
