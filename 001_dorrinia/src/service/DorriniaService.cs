@@ -24,9 +24,10 @@ namespace dorrinia.service
             data.SetValue("Pwd", Tool.desEncrypt(data.GetValue("Pwd").ToString(), DorriniaConfig.TERMINAL_PWD));
             data.SetValue("Mac", data.MakeSign());
             string xml = data.ToXml();
-            Log.Debug(this.GetType().ToString(), "register " + DorriniaConfig.UMPS_URL);
+            string url = DorriniaConfig.UMPS_URL;
+            Log.Debug(this.GetType().ToString(), "register " + url);
             Log.Info(this.GetType().ToString(), "请求：" + xml);
-            UmpsTradeServiceClient client = new UmpsTradeServiceClient(Binding(DorriniaConfig.UMPS_URL), new EndpointAddress(DorriniaConfig.UMPS_URL));
+            UmpsTradeServiceClient client = new UmpsTradeServiceClient(Binding(url), new EndpointAddress(url));
             string answer = client.register(xml);
             client.Close();
             Log.Info(this.GetType().ToString(), "应答：" + answer);
@@ -137,9 +138,10 @@ namespace dorrinia.service
             data.SetHeaderValue("reqTime", DateTime.Now.ToString("yyyyMMddHHmmss"));
             data.SetHeaderValue("sign", data.MakeSign());
             string xml = data.ToXml();
-            Log.Debug(this.GetType().ToString(), operation + " " + DorriniaConfig.DSF_URL);
+            string url = DorriniaConfig.DSF_URL;
+            Log.Debug(this.GetType().ToString(), operation + " " + url);
             Log.Info(this.GetType().ToString(), "请求：" + xml);
-            DorriniaDsfServicePortTypeClient client = new DorriniaDsfServicePortTypeClient(Binding(DorriniaConfig.DSF_URL), new EndpointAddress(DorriniaConfig.DSF_URL));
+            DorriniaDsfServicePortTypeClient client = new DorriniaDsfServicePortTypeClient(Binding(url), new EndpointAddress(url));
             string answer = call(client, xml);
             client.Close();
             Log.Info(this.GetType().ToString(), "应答：" + answer);
