@@ -74,6 +74,14 @@ namespace tests
         }
 
         [Fact]
+        public void NameWithAmpersandAndAngleBracketsIsSentAsText()
+        {
+            OrderDetail detail = Detail("0.03", "0.01");
+            detail.SetValue("user_name", "Smith & Sons <Ltd>");
+            Assert.Equal("0000", Pay(StandIn.Unique("batch"), "1", "0.03", new List<OrderDetail> { detail }).GetValue("code"));
+        }
+
+        [Fact]
         public void UnknownBatchAnswersNotFound()
         {
             PaycenterData result = Query(StandIn.Unique("none"));

@@ -8,6 +8,7 @@ namespace dorrinia.lib
     {
         private Order m_header = new Order();
         private Order m_body = new Order();
+        private string m_bodyXml; //应答中收到的body原文
 
         public void SetHeaderValue(string key, object value)
         {
@@ -29,10 +30,10 @@ namespace dorrinia.lib
             return m_body.GetValue(key);
         }
 
-        //签名：body的xml加DSF_TERMINAL_PWD后MD5，放在head中
+        //签名：body的xml加DSF_TERMINAL_PWD后MD5，放在head中；应答用收到的body原文
         public string MakeSign()
         {
-            return Tool.ToMD5Str(Tool.dictionaryToXmlBody("body", m_body.GetValues()) + DorriniaConfig.DSF_TERMINAL_PWD);
+            return Tool.ToMD5Str((m_bodyXml ?? Tool.dictionaryToXmlBody("body", m_body.GetValues())) + DorriniaConfig.DSF_TERMINAL_PWD);
         }
 
         public string ToXml()
@@ -59,6 +60,7 @@ namespace dorrinia.lib
             {
                 m_body.SetValue(xn.Name, xn.InnerXml);
             }
+            m_bodyXml = xmlDoc.DocumentElement["body"].OuterXml;
             CheckSign();
         }
 

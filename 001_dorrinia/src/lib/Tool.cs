@@ -3,6 +3,7 @@ using System.Net.Security;
 using System.IO;
 using System.Web;
 using System.Text;
+using System.Security;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Collections.Generic;
@@ -45,7 +46,12 @@ namespace dorrinia.lib
                 }
                 else if (pair.Value.GetType() == typeof(string))
                 {
-                    xml += "<" + pair.Key + ">" + pair.Value + "</" + pair.Key + ">";
+                    xml += "<" + pair.Key + ">" + SecurityElement.Escape((string)pair.Value) + "</" + pair.Key + ">";
+                }
+                else if (pair.Value is System.Xml.XmlNode)
+                {
+                    //嵌套的列表(如代付的transfers)：其内部xml原样放入
+                    xml += "<" + pair.Key + ">" + ((System.Xml.XmlNode)pair.Value).InnerXml + "</" + pair.Key + ">";
                 }
                 else
                 {

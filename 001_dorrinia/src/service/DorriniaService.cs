@@ -123,7 +123,9 @@ namespace dorrinia.service
             {
                 transferXml += Tool.dictionaryToXmlBody("transfer", transfer.GetValues());
             }
-            data.SetBodyValue("transfers", transferXml);
+            XmlDocumentFragment transferList = new XmlDocument().CreateDocumentFragment();
+            transferList.InnerXml = transferXml;
+            data.SetBodyValue("transfers", transferList);
             return DsfSend("batchPayTo", data, (client, xml) => client.batchPayTo(xml));
         }
 
