@@ -279,7 +279,8 @@ namespace stubs
             SortedDictionary<string, string> reg = Fields(doc.DocumentElement);
             string[] signed = { "PackId", "RegNo", "Pwd", "UserName", "AccType", "CertType", "CertId", "Addr", "ContactMan", "ZipCode", "TelNo", "MobileNo", "FaxNo", "Email", "Memo", "TermNo", "ReqTime", "MobNo" };
             string result = SUCCESS, errMsg = "", cardNo = "";
-            if (Md5(string.Concat(signed.Select(k => Get(reg, k))) + TERMINAL_PWD) != Get(reg, "Mac")) { result = SIGN_ERROR; errMsg = "Mac error"; }
+            //Mac按解析出的值验证(客户端按原值签名，xml中的值已转义)
+            if (Md5(string.Concat(signed.Select(k => doc.DocumentElement[k]?.InnerText)) + TERMINAL_PWD) != Get(reg, "Mac")) { result = SIGN_ERROR; errMsg = "Mac error"; }
             else if (regNos.Contains(Get(reg, "RegNo"))) { result = USED; errMsg = "RegNo already registered"; }
             else
             {

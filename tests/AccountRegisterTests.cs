@@ -7,17 +7,22 @@ namespace tests
     [Collection("stand-in")]
     public class AccountRegisterTests
     {
-        static DorriniaAccountData Register(string regNo)
+        static DorriniaAccountData Account(string regNo, string userName)
         {
             DorriniaAccountData data = new DorriniaAccountData();
             data.SetValue("PackId", StandIn.Unique("pack"));
             data.SetValue("RegNo", regNo);
             data.SetValue("Pwd", "<PASSWORD>");
-            data.SetValue("UserName", "示例商户");
+            data.SetValue("UserName", userName);
             data.SetValue("AccType", "01");
             data.SetValue("MobileNo", "13800000000");
             data.SetValue("CertId", "");
-            return new DorriniaService().AccountRegister(data);
+            return data;
+        }
+
+        static DorriniaAccountData Register(string regNo)
+        {
+            return new DorriniaService().AccountRegister(Account(regNo, "示例商户"));
         }
 
         [Fact]
@@ -42,6 +47,14 @@ namespace tests
             Assert.Equal("1004", again.GetValue("Result"));
             Assert.Equal("RegNo already registered", again.GetValue("ErrMsg"));
             Assert.Equal("", again.GetValue("CardNo"));
+        }
+
+        [Fact]
+        public void NameWithAmpersandAndAngleBracketsIsRegistered()
+        {
+            DorriniaAccountData result = new DorriniaService().AccountRegister(Account(StandIn.Unique("reg"), "Smith & Sons <Ltd>"));
+            Assert.Equal("0000", result.GetValue("Result"));
+            Assert.Equal(0m, StandIn.Balance(result.GetValue("CardNo").ToString()));
         }
 
         [Fact]

@@ -69,48 +69,54 @@ namespace dorrinia.lib
                   string xml = "<?xml version=\"1.0\" encoding=\"utf-8\"?><Reg>";
 
                   //顺序要求与文档一致
-                  xml += "<PackId>" + GetValue("PackId") + "</PackId>";
-                  xml += "<RegNo>" + GetValue("RegNo") + "</RegNo>";
-                  xml += "<Pwd>" + GetValue("Pwd") + "</Pwd>";
+                  xml += "<PackId>" + XmlValue("PackId") + "</PackId>";
+                  xml += "<RegNo>" + XmlValue("RegNo") + "</RegNo>";
+                  xml += "<Pwd>" + XmlValue("Pwd") + "</Pwd>";
 
-                  xml += "<UserName>" + GetValue("UserName") + "</UserName>";
+                  xml += "<UserName>" + XmlValue("UserName") + "</UserName>";
                   //AccType为空去掉，CertType为空去掉，CertId为空去掉，Addr为空去掉
                   //ContactMan为空去掉，ZipCode为空去掉，TelNo为空去掉
 
                   if (IsSet("AccType"))
-                      xml += "<AccType>" + GetValue("AccType") + "</AccType>";
+                      xml += "<AccType>" + XmlValue("AccType") + "</AccType>";
                   if (IsSet("CertType"))
-                      xml += "<CertType>" + GetValue("CertType") + "</CertType>";
+                      xml += "<CertType>" + XmlValue("CertType") + "</CertType>";
                   if (IsSet("CertId"))
-                      xml += "<CertId>" + GetValue("CertId") + "</CertId>";
+                      xml += "<CertId>" + XmlValue("CertId") + "</CertId>";
                   if (IsSet("Addr"))
-                      xml += "<Addr>" + GetValue("Addr") + "</Addr>";
+                      xml += "<Addr>" + XmlValue("Addr") + "</Addr>";
                   if (IsSet("ContactMan"))
-                      xml += "<ContactMan>" + GetValue("ContactMan") + "</ContactMan>";
+                      xml += "<ContactMan>" + XmlValue("ContactMan") + "</ContactMan>";
                   if (IsSet("ZipCode"))
-                      xml += "<ZipCode>" + GetValue("ZipCode") + "</ZipCode>";
+                      xml += "<ZipCode>" + XmlValue("ZipCode") + "</ZipCode>";
                   if (IsSet("TelNo"))
-                      xml += "<TelNo>" + GetValue("TelNo") + "</TelNo>";
+                      xml += "<TelNo>" + XmlValue("TelNo") + "</TelNo>";
 
-                  xml += "<MobileNo>" + GetValue("MobileNo") + "</MobileNo>";
+                  xml += "<MobileNo>" + XmlValue("MobileNo") + "</MobileNo>";
 
                   if (IsSet("FaxNo"))
-                      xml += "<FaxNo>" + GetValue("FaxNo") + "</FaxNo>";
+                      xml += "<FaxNo>" + XmlValue("FaxNo") + "</FaxNo>";
                   if (IsSet("Email"))
-                      xml += "<Email>" + GetValue("Email") + "</Email>";
+                      xml += "<Email>" + XmlValue("Email") + "</Email>";
                   if (IsSet("Memo"))
-                      xml += "<Memo>" + GetValue("Memo") + "</Memo>";
+                      xml += "<Memo>" + XmlValue("Memo") + "</Memo>";
 
-                  xml += "<TermNo>" + GetValue("TermNo") + "</TermNo>";
-                  xml += "<ReqTime>" + GetValue("ReqTime") + "</ReqTime>";
+                  xml += "<TermNo>" + XmlValue("TermNo") + "</TermNo>";
+                  xml += "<ReqTime>" + XmlValue("ReqTime") + "</ReqTime>";
 
                   if (IsSet("MobNo"))
-                      xml += "<MobNo>" + GetValue("MobNo") + "</MobNo>";
+                      xml += "<MobNo>" + XmlValue("MobNo") + "</MobNo>";
 
-                  xml += "<Mac>" + GetValue("Mac") + "</Mac>";
+                  xml += "<Mac>" + XmlValue("Mac") + "</Mac>";
 
                   xml += "</Reg>";
                   return xml;
+              }
+
+              //xml中的值需转义
+              private string XmlValue(string key)
+              {
+                  return System.Security.SecurityElement.Escape(Convert.ToString(GetValue(key)));
               }
 
               //开户 将xml转换为EpayAccountData对象并返回对象内部的数据
