@@ -1,5 +1,7 @@
 using dorrinia.lib;
 using dorrinia.service;
+using System;
+using System.IO;
 using Xunit;
 
 namespace tests
@@ -55,6 +57,24 @@ namespace tests
             DorriniaAccountData result = new DorriniaService().AccountRegister(Account(StandIn.Unique("reg"), "Smith & Sons <Ltd>"));
             Assert.Equal("0000", result.GetValue("Result"));
             Assert.Equal(0m, StandIn.Balance(result.GetValue("CardNo").ToString()));
+        }
+
+        [Fact]
+        public void SignedDataWithThePasswordIsNotWrittenToTheLog()
+        {
+            DorriniaAccountData data = Account(StandIn.Unique("reg"), "示例商户");
+            TextWriter console = Console.Out;
+            StringWriter log = new StringWriter();
+            Console.SetOut(log);
+            try
+            {
+                new DorriniaService().AccountRegister(data);
+            }
+            finally
+            {
+                Console.SetOut(console);
+            }
+            Assert.DoesNotContain(data.ToValuesStr(), log.ToString());
         }
 
         [Fact]

@@ -189,7 +189,7 @@ namespace dorrinia.lib
               {
                   //在string后加入API KEY
                   string str = ToValuesStr() + DorriniaConfig.TERMINAL_PWD;
-                  Log.Info(this.GetType().ToString(), "进行签名的数据为："+ToValuesStr());
+                  Log.Info(this.GetType().ToString(), "进行签名的报文PackId为："+GetValue("PackId"));
                    //MD5加密
                   string sign = Tool.ToMD5Str(str);
                   return sign;
