@@ -11,7 +11,7 @@ namespace dorrinia {
 
             // Seconds since the Unix epoch, e.g. 1,700,000,000 at that instant. It is computed
             // here but not passed on, because only the batch-payment status query runs.
-            String unindexNo = Convert.ToInt64((DateTime.UtcNow.ToUniversalTime() - new DateTime(1970, 1, 1)).TotalSeconds).ToString();
+            String uniqueNo = Convert.ToInt64((DateTime.UtcNow.ToUniversalTime() - new DateTime(1970, 1, 1)).TotalSeconds).ToString();
             // Only this example runs. The others need a unique number passed in and would send
             // live payment or sign-up requests.
             PaycenterBatchPayQuery();
@@ -89,7 +89,7 @@ namespace dorrinia {
       
         #region 批量付款
 
-        static void PaycenterBatchPay(string unindexNo)
+        static void PaycenterBatchPay(string uniqueNo)
         {
 
             dorrinia.lib.PaycenterData Pdata = new dorrinia.lib.PaycenterData();
@@ -113,7 +113,7 @@ namespace dorrinia {
                 // Each detail's merchant order number is the shared prefix followed by the loop
                 // index, e.g. "17000000000". The prefix must change between runs so repeated
                 // batches do not reuse order numbers.
-                order_son.SetValue("mer_order_no", unindexNo + i);
+                order_son.SetValue("mer_order_no", uniqueNo + i);
                 order_son.SetValue("pay_card_no", "6008000014893051");
                 order_son.SetValue("pay_password", "<PAY_PASSWORD>");
                 // The pay amount equals goods + tax + freight here, 0.01 + 0.01 + 0.01 = 0.03.
@@ -142,12 +142,12 @@ namespace dorrinia {
 
 
         #region 代收查询
-        static void DsfBatachPayQuery(string unindexNo)
+        static void DsfBatchPayQuery(string uniqueNo)
         {
             dorrinia.lib.DsfData Pdata = new dorrinia.lib.DsfData();
             // trackNo comes from the caller's epoch-seconds string, so each request carries a
             // distinct tracking number when runs are at least a second apart.
-            Pdata.SetHeaderValue("trackNo",unindexNo);
+            Pdata.SetHeaderValue("trackNo",uniqueNo);
             Pdata.SetBodyValue("cardNo", "6008000014893051");
             Pdata.SetBodyValue("tranCardNo", "0103000005016811");
             Pdata.SetBodyValue("orderNo", "123456");
@@ -168,10 +168,10 @@ namespace dorrinia {
         }
         #endregion
         #region 代收付款
-        static void DsfBatchPayToDorrinia(string unindexNo)
+        static void DsfBatchPayToDorrinia(string uniqueNo)
         {
             dorrinia.lib.DsfData Pdata = new dorrinia.lib.DsfData();
-            Pdata.SetHeaderValue("trackNo", unindexNo);
+            Pdata.SetHeaderValue("trackNo", uniqueNo);
             Pdata.SetBodyValue("payCardNo", "6008000014893051");
             Pdata.SetBodyValue("payPass", "<PAY_PASSWORD>");
             Pdata.SetBodyValue("batchNo", "2228");
@@ -196,12 +196,12 @@ namespace dorrinia {
 
         #region 钱包账户信息注册
 
-        static void DorriniaAccountRegister(string unindexNo)
+        static void DorriniaAccountRegister(string uniqueNo)
         {
             
             dorrinia.lib.DorriniaAccountData Pdata = new dorrinia.lib.DorriniaAccountData();
             // PackId takes the caller's unique number, so each registration packet is distinct.
-            Pdata.SetValue("PackId",unindexNo);
+            Pdata.SetValue("PackId",uniqueNo);
 
             Pdata.SetValue("RegNo", "300006");
             Pdata.SetValue("Pwd", "<PASSWORD>");
