@@ -155,11 +155,9 @@ namespace dorrinia.lib
             des.Mode = CipherMode.ECB;
 	 des.Key = keyarray;
 
-	byte[] key1 = inputByteArray;
-
 	ICryptoTransform desencrypt = des.CreateEncryptor();
 	//加密
-	byte[] result = desencrypt.TransformFinalBlock(key1,0,key1.Length);
+	byte[] result = desencrypt.TransformFinalBlock(inputByteArray,0,inputByteArray.Length);
 	//转化为字符串
 	String ret= "";
 	foreach (byte b in result)
@@ -179,11 +177,11 @@ namespace dorrinia.lib
 
 		int l = hexString.Length;
 		byte[] buffer = new byte[(l + 1) / 2];
-		bool hightByte = true;
+		bool highByte = true;
 
 		byte iByte = 0;
 		int count = 0;
-		if ( 1 == l % 2 ) hightByte = false;
+		if ( 1 == l % 2 ) highByte = false;
            
 		for (int i = 0; i < l; i++) {
 			char p = hexString[i];      
@@ -196,13 +194,13 @@ namespace dorrinia.lib
                         
           
 
-			if ( hightByte ) {
+			if ( highByte ) {
 				iByte = (byte)(x << 4);
 			} else {
 				iByte += (byte)x;
 				buffer[count++] = iByte;
 			}
-			hightByte = !hightByte;
+			highByte = !highByte;
 		}
 
 		return buffer;
